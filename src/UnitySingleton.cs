@@ -1,8 +1,7 @@
 // Base of the singletons.
-using System;
 using UnityEngine;
 
-public class UnitySingletonAttribute : Attribute
+public class UnitySingletonAttribute : System.Attribute
 {
     public enum Type
     {
