@@ -1,4 +1,4 @@
-# Tests jobs 1 to 3.
+# Tests load and unload.
 set -e
 cd "$(mktemp -d)"
 check() { echo J | dotnet run --project "$OLDPWD" | grep -qz "$1"; }
